@@ -185,7 +185,7 @@ namespace darokhanevamatab
             this.idkala.Name = "idkala";
             this.idkala.Size = new System.Drawing.Size(14, 14);
             this.idkala.TabIndex = 12;
-            this.idkala.Text = "0";
+            this.idkala.Text = "";
             this.idkala.Visible = false;
             // btnedit
             this.btnedit.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
@@ -426,9 +426,10 @@ namespace darokhanevamatab
             // The quantity can't be typed here. It is shown in label14, and addmojodi is made
             // visible.
             fk.txttedad.Enabled = false;
-            // The edit form is modal. When it closes, this form is activated again and the grid
-            // reloads.
+            // The edit form is modal. When it closes, the grid reloads (Mono raises no Activated
+            // for this form then).
             fk.ShowDialog();
+            display();
 
         }
 
