@@ -518,11 +518,11 @@ namespace darokhanevamatab
             {
                 BehComponents.MessageBoxFarsi.Show("لطفا ابتدا کالا را انتخاب نماببد  !!!", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
             }
-            else if (tedadroz.Value == 0)
+            else if (tajvizroz.Value == 0)
             {
                 BehComponents.MessageBoxFarsi.Show("لطفا ابتدا تعداد تجویز دارو را مشخص نمایید  !!!", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
             }
-            else if (tajvizroz.Value == 0)
+            else if (tedadroz.Value == 0)
             {
                 BehComponents.MessageBoxFarsi.Show("لطفا ابتدا تعداد روز تجویز شده را ثبت نمایید  !!!", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
             }
