@@ -218,6 +218,7 @@ namespace darokhanevamatab
             this.txtgheymatkharid.Location = new System.Drawing.Point(120, 111);
             this.txtgheymatkharid.Maximum = new decimal(1000000000000L);
             this.txtgheymatkharid.Name = "txtgheymatkharid";
+            this.txtgheymatkharid.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtgheymatkharid.Size = new System.Drawing.Size(170, 22);
             this.txtgheymatkharid.TabIndex = 3;
             // label5

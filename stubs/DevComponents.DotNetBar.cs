@@ -106,9 +106,22 @@ namespace DevComponents.DotNetBar
             foreach (RibbonTabItem item in Owner.Items)
             {
                 item.Checked = item == this;
-                if (item.Panel != null)
-                    item.Panel.Visible = item.Checked;
+                if (item.Panel == null)
+                    continue;
+                CreateHandles(item.Panel);
+                item.Panel.Visible = item.Checked;
             }
+        }
+
+        /// <summary>
+        /// A hidden panel's controls take their handles now: Mono binds a DataGridView again when
+        /// its handle is made, which would drop the headers that the form sets meanwhile.
+        /// </summary>
+        private static void CreateHandles(Control control)
+        {
+            IntPtr handle = control.Handle;
+            foreach (Control child in control.Controls)
+                CreateHandles(child);
         }
 
         protected virtual void OnClick(EventArgs e)

@@ -90,6 +90,7 @@ namespace darokhanevamatab.Tests
                 Get<RibbonTabItem>(form, "ribbonTabItem6").Select();
                 Assert.True(Get<RibbonPanel>(form, "ribbonPanel6").Visible);
                 Assert.False(Get<RibbonPanel>(form, "ribbonPanel2").Visible);
+                Assert.Equal("شماره فاکتور ", Get<DataGridViewX>(form, "dgv_savabeghfaktor").Columns[0].HeaderText);
             }
         }
 
