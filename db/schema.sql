@@ -12,10 +12,9 @@ CREATE TABLE kala (
     vahed TEXT,
     gheymatazad INTEGER,
     tarikhvirayesh TEXT,
-    foroshbinoskhe INTEGER,
+    foroshbitajviz INTEGER,
     tozihat TEXT,
-    usersabt TEXT,
-    foroshbitajviz INTEGER
+    usersabt TEXT
 );
 
 CREATE TABLE FactorFroosh (

@@ -292,7 +292,7 @@ namespace darokhanevamatab
                     // The sale check and the delete below run on separate connections and outside
                     // any transaction.
                     SqlCommand cmd = new SqlCommand("SELECT count(idkala) from FactorFroosh where ( IdKala = @idkala)", cn);
-                    cmd.Parameters.AddWithValue("@idkala", idkala.Text);
+                    cmd.Parameters.AddWithValue("@idkala", dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString());
                     string count = Convert.ToString(cmd.ExecuteScalar());
                     cn.Close();
                     Int64 count1 = Convert.ToInt64(count);
@@ -364,9 +364,9 @@ namespace darokhanevamatab
 
                     cm1.Connection = cn1;
                     cm1.CommandText = "delete from kala where idkala=@N";
-                    // The delete uses the id held in the hidden label. The audit values above come
-                    // from the grid's current row.
-                    cm1.Parameters.AddWithValue("@N", idkala.Text);
+                    // The delete uses the id of the grid's current row, the row that the sale check
+                    // and the audit values above come from.
+                    cm1.Parameters.AddWithValue("@N", dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString());
                     cn1.Open();
                     cm1.ExecuteNonQuery();
                     cn1.Close();
@@ -387,12 +387,17 @@ namespace darokhanevamatab
         private void dgvkala_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
             // This keeps the hidden label in step with the last clicked row, and btnDelete_Click
-            // reads the id from it.
-            this.idkala.Text = dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString();
+            // reads from it whether goods are chosen. A blank row or an empty grid leaves it empty.
+            this.idkala.Text = dgvkala.CurrentRow == null ? "" : Convert.ToString(dgvkala[0, dgvkala.CurrentRow.Index].Value);
         }
 
         private void btnedit_Click(object sender, EventArgs e)
         {
+            if (dgvkala.CurrentRow == null || Convert.ToString(dgvkala[0, dgvkala.CurrentRow.Index].Value) == "")
+            {
+                BehComponents.MessageBoxFarsi.Show("کالایی انتخاب نشده است !!!!", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
+                return;
+            }
             frmkala fk = new frmkala();
             fk.txtidkala.Text = dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString();
             mojodi.txtnamekala = dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString();
@@ -412,9 +417,10 @@ namespace darokhanevamatab
             mojodi.txtgheymatazad = dgvkala[7, dgvkala.CurrentRow.Index].Value.ToString();
             fk.label14.Text = dgvkala[5, dgvkala.CurrentRow.Index].Value.ToString();
 
-            // Column 12 is read by position, so the kala table must keep at least 13 columns in
-            // this order. A value of "1" ticks the checkbox, and anything else clears it.
-            string foroshbi = dgvkala[12, dgvkala.CurrentRow.Index].Value.ToString();
+            // Column 9, the sale-without-prescription flag, is read by position, so the kala table
+            // must keep this column order. A value of "1" ticks the checkbox, and anything else
+            // clears it.
+            string foroshbi = dgvkala[9, dgvkala.CurrentRow.Index].Value.ToString();
             if (foroshbi== "1")
                 fk.ch_foroshbitajviz.Checked = true;
             else

@@ -10,8 +10,8 @@ namespace darokhanevamatab.Tests
 {
     public class GoodsListTests
     {
-        const string Goods = "insert into kala (namegrooh,namekala,gheymatkharid,gheymatfrosh,tedad,vahed,gheymatazad,tarikhvirayesh,foroshbinoskhe,foroshbitajviz) values " +
-            "('antibiotic','amoxicillin',1000,1200,50,'box',1500,'1405/09/01',0,1),('painkiller','acetaminophen',500,700,100,'pack',800,'1405/09/02',0,0)";
+        const string Goods = "insert into kala (namegrooh,namekala,gheymatkharid,gheymatfrosh,tedad,vahed,gheymatazad,tarikhvirayesh,foroshbitajviz) values " +
+            "('antibiotic','amoxicillin',1000,1200,50,'box',1500,'1405/09/01',1),('painkiller','acetaminophen',500,700,100,'pack',800,'1405/09/02',0)";
 
         static Form Open()
         {
@@ -61,7 +61,8 @@ namespace darokhanevamatab.Tests
         {
             using (Form form = Open())
             {
-                Choose(form, 1);
+                Choose(form, 0);
+                Raise(Get<DataGridViewX>(form, "dgvkala"), "OnKeyDown", new KeyEventArgs(Keys.Down));
                 var seen = Dialogs(() => Get<ButtonX>(form, "btnDelete").PerformClick());
 
                 Assert.Equal(new[] { "اطلاعات با موفقیت حذف شد" }, seen);
@@ -75,7 +76,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void Delete_is_refused_with_nothing_chosen_and_while_an_invoice_uses_the_goods()
+        public void Delete_and_edit_are_refused_with_nothing_chosen_and_delete_while_an_invoice_uses_the_goods()
         {
             using (Form form = Open())
             {
@@ -89,6 +90,11 @@ namespace darokhanevamatab.Tests
                 Assert.StartsWith("این کالا در قسمت تجویز پزشک", seen.Single());
                 Assert.Equal(2, Rows("select * from kala").Count);
                 Assert.Empty(Rows("select * from log_anbar"));
+
+                Get<TextBoxX>(form, "txtnamekala").Text = "none";
+                Assert.Equal(new[] { "کالایی انتخاب نشده است !!!!" }, Dialogs(() => Get<ButtonX>(form, "btnedit").PerformClick()));
+                Choose(form, 0);
+                Assert.Equal(new[] { "کالایی انتخاب نشده است !!!!" }, Dialogs(() => delete.PerformClick()));
             }
         }
 

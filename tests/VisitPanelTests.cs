@@ -46,7 +46,7 @@ namespace darokhanevamatab.Tests
         {
             using (Form form = Open())
             {
-                Assert.Equal(new[] { "کد کالا", "گروه کالا", "نام کالا", "واحد", "foroshbitajviz" }, Visible(Get<DataGridViewX>(form, "dgvKala")));
+                Assert.Equal(new[] { "کد کالا", "گروه کالا", "نام کالا", "واحد" }, Visible(Get<DataGridViewX>(form, "dgvKala")));
                 var patients = Get<DataGridViewX>(form, "dgvMoshtari");
                 Assert.Equal(new[] { "نام بیمار ", "فامیلی بیمار", "شماره پرونده" }, Visible(patients));
                 Assert.Equal(new[] { "P100", "P300" }, Cells(patients).Select(r => r[4]));
