@@ -395,6 +395,8 @@ namespace darokhanevamatab
         /// </summary>
         private void dgvMoshtari_MouseUp(object sender, MouseEventArgs e)
         {
+            if (dgvMoshtari.CurrentRow == null)
+                return;
             SqlConnection con = new SqlConnection(cs);
             SqlCommand mycommand = new SqlCommand();
             txtNamebimart.Text
@@ -450,7 +452,8 @@ namespace darokhanevamatab
             con.Close();
             // The search grids also list patients whose baiar_faal is '0', so this check is what
             // stops a discharged patient from being used. Clearing txtIdbimart makes the drug grid
-            // and drug searches refuse to proceed.
+            // and drug searches refuse to proceed, and kleankala drops a drug chosen for the
+            // previous patient, so add refuses too.
             if (count1 == "0")
             {
                 BehComponents.MessageBoxFarsi.Show(" بیمار در تاریخ '" + count2 + "' ترخیص شده  است  ", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
@@ -459,6 +462,7 @@ namespace darokhanevamatab
                 txtnamebimarb.Text= "";
                 Txtfamilibimarb.Text = "";
                 Txtfamilit.Text = "";
+                kleankala();
 
             }
             else
@@ -485,6 +489,8 @@ namespace darokhanevamatab
         /// </summary>
         private void dgvKala_MouseUp(object sender, MouseEventArgs e)
         {
+            if (dgvKala.CurrentRow == null)
+                return;
             if (txtIdbimart.Text == "")
             {
                 BehComponents.MessageBoxFarsi.Show("ابتدا مشتری را انتخاب نمایید", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
@@ -574,13 +580,13 @@ namespace darokhanevamatab
 
         /// <summary>
         /// The total is recomputed whenever either input changes. For example, 2 per day for 10
-        /// days gives 20. The next visit is counted from the current UTC date: 10 days on from the
+        /// days gives 20. The next visit is counted from today's local date: 10 days on from the
         /// 1st is the 11th.
         /// </summary>
         private void tedadroz_ValueChanged(object sender, EventArgs e)
         {
             txtTedad.Value = tajvizroz.Value * tedadroz.Value;
-            dateTimeSelector1.Value = (DateTime.UtcNow.Date).AddDays((double)tedadroz.Value);
+            dateTimeSelector1.Value = (DateTime.Now.Date).AddDays((double)tedadroz.Value);
         }
 
         private void dgvKala_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -625,6 +631,8 @@ namespace darokhanevamatab
         /// </summary>
         private void dgvnoskhe_KeyDown(object sender, KeyEventArgs e)
         {
+            if (dgvnoskhe.CurrentRow == null)
+                return;
             lbliddaro.Text
 = dgvnoskhe[0, dgvnoskhe.CurrentRow.Index].Value.ToString();
 
@@ -649,7 +657,7 @@ namespace darokhanevamatab
         private void tajvizroz_ValueChanged(object sender, EventArgs e)
         {
             txtTedad.Value = tajvizroz.Value * tedadroz.Value;
-            dateTimeSelector1.Value = (DateTime.UtcNow.Date).AddDays((double)tedadroz.Value);
+            dateTimeSelector1.Value = (DateTime.Now.Date).AddDays((double)tedadroz.Value);
         }
 
         private void Txtkodmellib_TextChanged(object sender, EventArgs e)
@@ -836,6 +844,8 @@ namespace darokhanevamatab
         private void dgv_savabeghfaktor_MouseUp(object sender, MouseEventArgs e)
         {
             string codefactor;
+            if (dgv_savabeghfaktor.CurrentRow == null)
+                return;
             codefactor = dgv_savabeghfaktor[0, dgv_savabeghfaktor.CurrentRow.Index].Value.ToString();
             if (codefactor == "")
             {

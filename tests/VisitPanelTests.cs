@@ -95,7 +95,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void A_discharged_patient_is_refused_with_the_discharge_date()
+        public void A_discharged_patient_is_refused_with_the_discharge_date_and_gets_no_prescription()
         {
             using (Form form = Open())
             {
@@ -104,6 +104,14 @@ namespace darokhanevamatab.Tests
                 Assert.Equal(new[] { " بیمار در تاریخ '1405/08/01' ترخیص شده  است  " }, seen);
                 Assert.Equal("", Get<IntegerInput>(form, "txtIdbimart").Text);
                 Assert.Empty(Cells(Get<DataGridViewX>(form, "dgvnoskhe")));
+
+                PickPatient(form, "P100");
+                Click(Get<DataGridViewX>(form, "dgvKala"), 0);
+                Dialogs(() => PickPatient(form, "P200"));
+                Get<IntegerInput>(form, "tajvizroz").Value = 2;
+                Get<IntegerInput>(form, "tedadroz").Value = 4;
+                Assert.Equal(new[] { "لطفا ابتدا کالا را انتخاب نماببد  !!!" }, Dialogs(() => Get<ButtonX>(form, "btnAdd").PerformClick()));
+                Assert.Equal(2, Rows("select * from tbltajvizdoktor").Count);
             }
         }
 
@@ -117,6 +125,28 @@ namespace darokhanevamatab.Tests
                 Assert.Equal(new[] { NoPatient }, Dialogs(() => Get<TextBoxX>(form, "txtFilterKala").Text = "para"));
                 Assert.Equal("", Get<IntegerInput>(form, "txtIdKala").Text);
                 Assert.Equal(2, Cells(Get<DataGridViewX>(form, "dgvKala")).Count);
+            }
+        }
+
+        [Fact]
+        public void Clicks_and_keys_on_empty_grids_change_nothing()
+        {
+            using (Form form = Open())
+            {
+                var up = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+                PickPatient(form, "P300");
+                var seen = Dialogs(() =>
+                {
+                    Raise(Get<DataGridViewX>(form, "dgvnoskhe"), "OnKeyDown", new KeyEventArgs(Keys.Down));
+                    Raise(Get<DataGridViewX>(form, "dgv_savabeghfaktor"), "OnMouseUp", up);
+                    Get<TextBoxX>(form, "textBoxX2").Text = "9";
+                    Raise(Get<DataGridViewX>(form, "dgvKala"), "OnMouseUp", up);
+                    Get<TextBoxX>(form, "textBoxX1").Text = "P9";
+                    Raise(Get<DataGridViewX>(form, "dgvMoshtari"), "OnMouseUp", up);
+                });
+
+                Assert.Empty(seen);
+                Assert.Equal(new[] { "3", "" }, new[] { Get<IntegerInput>(form, "txtIdbimart").Text, Get<IntegerInput>(form, "txtIdKala").Text });
             }
         }
 
