@@ -27,7 +27,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void G1_lists_all_goods_with_headers_and_reloads_on_activation()
+        public void Lists_all_goods_with_headers_and_reloads_on_activation()
         {
             using (Form form = Open())
             {
@@ -43,7 +43,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void G2_G3_filter_by_name_and_by_group()
+        public void Filters_by_name_and_by_group()
         {
             using (Form form = Open())
             {
@@ -57,7 +57,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void G4_delete_logs_the_goods_then_deletes_and_reloads()
+        public void Delete_logs_the_goods_then_deletes_and_reloads()
         {
             using (Form form = Open())
             {
@@ -99,7 +99,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void G5_edit_opens_frmkala_filled_saves_adds_to_the_stock_and_the_list_shows_it()
+        public void Edit_opens_frmkala_filled_saves_adds_to_the_stock_and_the_list_shows_it()
         {
             using (Form form = Open())
             {
@@ -127,7 +127,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void G6_exit_closes_the_form()
+        public void Exit_closes_the_form()
         {
             using (Form form = Open())
             {

@@ -42,7 +42,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V1_open_shows_both_grids_reads_the_settings_the_tab_and_today()
+        public void Open_shows_both_grids_reads_the_settings_the_tab_and_today()
         {
             using (Form form = Open())
             {
@@ -58,7 +58,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V2_V3_search_patients_by_file_number_and_by_name_with_surname()
+        public void Searches_patients_by_file_number_and_by_name_with_surname()
         {
             using (Form form = Open())
             {
@@ -74,7 +74,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V4_picking_a_patient_fills_the_header_details_and_history_tabs()
+        public void Picking_a_patient_fills_the_header_details_and_history_tabs()
         {
             using (Form form = Open())
             {
@@ -151,7 +151,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V5_picking_a_drug_fills_its_code_name_unit_and_stock()
+        public void Picking_a_drug_fills_its_code_name_unit_and_stock()
         {
             using (Form form = Open())
             {
@@ -164,7 +164,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V6_search_drugs_by_code_and_by_name_and_an_empty_code_reloads_all()
+        public void Searches_drugs_by_code_and_by_name_and_an_empty_code_reloads_all()
         {
             using (Form form = Open())
             {
@@ -180,7 +180,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V7_dose_per_day_times_days_and_next_visit_today_plus_days()
+        public void Dose_per_day_times_days_and_next_visit_today_plus_days()
         {
             using (Form form = Open())
             {
@@ -193,7 +193,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V8_add_stores_the_prescription_resets_and_refreshes()
+        public void Add_stores_the_prescription_resets_and_refreshes()
         {
             using (Form form = Open())
             {
@@ -233,7 +233,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V9_delete_an_open_prescription_and_the_message_with_none_chosen()
+        public void Deletes_an_open_prescription_and_the_message_with_none_chosen()
         {
             using (Form form = Open())
             {
@@ -253,7 +253,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V10_a_click_on_an_invoice_shows_the_report_with_code_address_and_tel()
+        public void A_click_on_an_invoice_shows_the_report_with_code_address_and_tel()
         {
             using (Form form = Open())
             {
@@ -272,7 +272,7 @@ namespace darokhanevamatab.Tests
         }
 
         [Fact]
-        public void V11_show_etelaat_0_caps_the_name_search_boxes()
+        public void Show_etelaat_0_caps_the_name_search_boxes()
         {
             using (Form form = Open())
             {
