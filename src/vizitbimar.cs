@@ -142,7 +142,7 @@ namespace darokhanevamatab
         /// by position, so the order of the selected columns must stay as written: 0 name, 1
         /// surname, 2 mobile, 3 id, 4 file number, 5 national code, and so on up to 13 history.
         /// </summary>
-        void Display1()
+        void DisplayMoshtari()
         {
             SqlConnection con = new SqlConnection(cs);
             SqlCommand Mycommad = new SqlCommand();
@@ -160,7 +160,7 @@ namespace darokhanevamatab
         /// ValueChanged handlers, so the total also drops to 0 and the next-visit date moves back
         /// to today.
         /// </summary>
-        void kleankala()
+        void cleankala()
         {
             txtIdKala.Text = "";
             txtNameKala.Text = "";
@@ -175,7 +175,7 @@ namespace darokhanevamatab
         /// Loads every Kala column. Load and the search handlers set headers and visibility by
         /// index, so the table needs at least 12 columns in the order those headers assume.
         /// </summary>
-        void Display2()
+        void DisplayKala()
         {
             SqlConnection con = new SqlConnection(cs);
             SqlCommand Mycommad = new SqlCommand();
@@ -234,7 +234,7 @@ namespace darokhanevamatab
         /// Open prescriptions only: rows where mandetedadkoltajviz is still above 0. Column 0 must
         /// stay idnoskhe, because the delete selection reads it from there.
         /// </summary>
-        void Display3()
+        void DisplayNoskhe()
         {
             SqlConnection con = new SqlConnection(cs);
             SqlCommand Mycommad = new SqlCommand();
@@ -299,7 +299,7 @@ namespace darokhanevamatab
             // The prescription date is today as of form load. The selector is disabled, so staff
             // cannot change it.
             dateTimeSelector2.Value = DateTime.Now;
-            Display2();
+            DisplayKala();
             dgvKala.Columns[1].HeaderText = "گروه کالا";
             dgvKala.Columns[2].HeaderText = "نام کالا";
 
@@ -316,7 +316,7 @@ namespace darokhanevamatab
 
 
 
-            Display1();
+            DisplayMoshtari();
             // Only name, surname and file number (columns 0, 1, 4) stay visible. The hidden
             // columns still feed the patient details tab on selection.
             dgvMoshtari.Columns[2].Visible = false;
@@ -332,7 +332,7 @@ namespace darokhanevamatab
             dgvMoshtari.Columns[12].Visible = false;
             dgvMoshtari.Columns[13].Visible = false;
 
-            Display2();
+            DisplayKala();
             dgvKala.Columns[1].HeaderText = "گروه کالا";
             dgvKala.Columns[2].HeaderText = "نام کالا";
 
@@ -406,7 +406,7 @@ namespace darokhanevamatab
             txtshtamast.Text
 = dgvMoshtari[7, dgvMoshtari.CurrentRow.Index].Value.ToString();
             // txtIdbimart is the key used by every later query and by the "pick a patient first"
-            // checks, so it must be set before Display3, tajvizha, savabeghnoskhe and
+            // checks, so it must be set before DisplayNoskhe, tajvizha, savabeghnoskhe and
             // savabeghfaktor run.
             txtIdbimart.Text
 = dgvMoshtari[3, dgvMoshtari.CurrentRow.Index].Value.ToString();
@@ -452,7 +452,7 @@ namespace darokhanevamatab
             con.Close();
             // The search grids also list patients whose baiar_faal is '0', so this check is what
             // stops a discharged patient from being used. Clearing txtIdbimart makes the drug grid
-            // and drug searches refuse to proceed, and kleankala drops a drug chosen for the
+            // and drug searches refuse to proceed, and cleankala drops a drug chosen for the
             // previous patient, so add refuses too.
             if (count1 == "0")
             {
@@ -462,15 +462,15 @@ namespace darokhanevamatab
                 txtnamebimarb.Text= "";
                 Txtfamilibimarb.Text = "";
                 Txtfamilit.Text = "";
-                kleankala();
+                cleankala();
 
             }
             else
             {
-                Display3();
+                DisplayNoskhe();
                 // Clears any drug chosen for the previous patient, so it is not prescribed to this
                 // one.
-                kleankala();
+                cleankala();
                 tajvizha();
                 savabeghnoskhe();
                 savabeghfaktor();
@@ -541,7 +541,7 @@ namespace darokhanevamatab
                 mycommad.Parameters.Clear();
                 // @i is bound twice, so a new row starts with its remaining amount
                 // (mandetedadkoltajviz) equal to its total (tedadkoltajviz). That is why it shows
-                // in Display3 straight away.
+                // in DisplayNoskhe straight away.
                 mycommad.CommandText = "insert into tbltajvizdoktor (IdMoshtari,NameMoshtari,familimoshtari,IdKala,NameKala,vaheddaro,tedadroz,Tedadtajviz,tedadkoltajviz,tarikhmorajebaedi,tarikhnoskhe,Tozih,mandetedadkoltajviz) values (@a,@b,@c,@d,@e,@f,@j,@h,@i,@g,@k,@l,@i)";
                 mycommad.Parameters.AddWithValue("@a", txtIdbimart.Text);
                 mycommad.Parameters.AddWithValue("@b", txtNamebimart.Text);
@@ -567,8 +567,8 @@ namespace darokhanevamatab
                 tedadroz.Value = 0;
                 tajvizroz.Value = 0;
 
-                Display3();
-                kleankala();
+                DisplayNoskhe();
+                cleankala();
                 tajvizha();
                 savabeghnoskhe();
 
@@ -617,7 +617,7 @@ namespace darokhanevamatab
                 con.Close();
                 BehComponents.MessageBoxFarsi.Show("اطلاعات با موفقیت حذف شد", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
 
-                Display3();
+                DisplayNoskhe();
                 tedadroz.Value = 0;
                 tajvizroz.Value = 0;
                 lbliddaro.Text = "";
@@ -750,7 +750,7 @@ namespace darokhanevamatab
                 {
                     // Only headers are restored on this path. Visibility is left as the new
                     // binding creates it.
-                    Display2();
+                    DisplayKala();
                     dgvKala.Columns[1].HeaderText = "گروه کالا";
                     dgvKala.Columns[2].HeaderText = "نام کالا";
 
