@@ -38,12 +38,12 @@ namespace darokhanevamatab
         private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem1;
         private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem4;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel7;
-        private DevComponents.DotNetBar.Controls.TextBoxX textBoxX2;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtFilterIdKala;
         private DevComponents.DotNetBar.Controls.TextBoxX txtFilterKala;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgvKala;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel6;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgvMoshtari;
-        private DevComponents.DotNetBar.Controls.TextBoxX textBoxX1;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtFilterShparvande;
         private DevComponents.DotNetBar.Controls.TextBoxX txtFilterMoshtari;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel12;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgvnoskhe;
@@ -73,7 +73,7 @@ namespace darokhanevamatab
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label Txttozihat;
+        private System.Windows.Forms.Label lbltozihat;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label19;
@@ -671,7 +671,7 @@ namespace darokhanevamatab
         /// Searches by file number. The pattern is '%' + text + '%%', so "12" matches any file
         /// number containing 12, and an empty box matches every patient, discharged ones included.
         /// </summary>
-        private void textBoxX1_TextChanged(object sender, EventArgs e)
+        private void txtFilterShparvande_TextChanged(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(cs);
             SqlCommand mycommand = new SqlCommand();
@@ -680,7 +680,7 @@ namespace darokhanevamatab
             adpt.SelectCommand = new SqlCommand();
             adpt.SelectCommand.Connection = con;
             adpt.SelectCommand.CommandText = "select namebimar as 'نام بیمار ',familibimar as'فامیلی بیمار',Mobile as 'تلفن همراه',idMoshtari as 'کد بیمار',shparvande as 'شماره پرونده',kodmellibimar as'کد ملی بیمار',shomarebime as 'شماره بیمه',noebimeh as 'نوع بیمه',senbimar as 'سن بیمار',jensyat as 'جنسیت',tell as 'تلفن',address as 'آدرس ',tozihat as 'توضیحات',savabegh as 'سوابق بیمار' from Moshtari where shparvande Like '%' + @S +'%'";
-            adpt.SelectCommand.Parameters.AddWithValue("@S", textBoxX1.Text + "%");
+            adpt.SelectCommand.Parameters.AddWithValue("@S", txtFilterShparvande.Text + "%");
             adpt.Fill(ds, "Moshtari");
             dgvMoshtari.DataSource = ds;
             dgvMoshtari.DataMember = "Moshtari";
@@ -738,7 +738,7 @@ namespace darokhanevamatab
         /// Searches drugs by code, only after a patient is chosen. An empty box reloads the full
         /// list. IdKala is matched with LIKE, so a code matches when it contains the typed digits.
         /// </summary>
-        private void textBoxX2_TextChanged(object sender, EventArgs e)
+        private void txtFilterIdKala_TextChanged(object sender, EventArgs e)
         {
             if (txtIdbimart.Text == "")
             {
@@ -746,7 +746,7 @@ namespace darokhanevamatab
             }
             else
             {
-                if (textBoxX2.Text == "")
+                if (txtFilterIdKala.Text == "")
                 {
                     // Only headers are restored on this path. Visibility is left as the new
                     // binding creates it.
@@ -773,7 +773,7 @@ namespace darokhanevamatab
                     adpt.SelectCommand = new SqlCommand();
                     adpt.SelectCommand.Connection = con;
                     adpt.SelectCommand.CommandText = "select * from Kala where IdKala Like '%' + @S +'%'";
-                    adpt.SelectCommand.Parameters.AddWithValue("@S", textBoxX2.Text + "%");
+                    adpt.SelectCommand.Parameters.AddWithValue("@S", txtFilterIdKala.Text + "%");
                     adpt.Fill(ds, "Kala");
                     dgvKala.DataSource = ds;
                     dgvKala.DataMember = "Kala";
@@ -998,7 +998,7 @@ namespace darokhanevamatab
             label10 = new System.Windows.Forms.Label();
             label9 = new System.Windows.Forms.Label();
             label7 = new System.Windows.Forms.Label();
-            Txttozihat = new System.Windows.Forms.Label();
+            lbltozihat = new System.Windows.Forms.Label();
             label13 = new System.Windows.Forms.Label();
             label16 = new System.Windows.Forms.Label();
             label19 = new System.Windows.Forms.Label();
@@ -1020,12 +1020,12 @@ namespace darokhanevamatab
             ribbonTabItem6 = new DevComponents.DotNetBar.RibbonTabItem();
             label27 = new System.Windows.Forms.Label();
             groupPanel7 = new DevComponents.DotNetBar.Controls.GroupPanel();
-            textBoxX2 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            txtFilterIdKala = new DevComponents.DotNetBar.Controls.TextBoxX();
             txtFilterKala = new DevComponents.DotNetBar.Controls.TextBoxX();
             dgvKala = new DevComponents.DotNetBar.Controls.DataGridViewX();
             groupPanel6 = new DevComponents.DotNetBar.Controls.GroupPanel();
             dgvMoshtari = new DevComponents.DotNetBar.Controls.DataGridViewX();
-            textBoxX1 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            txtFilterShparvande = new DevComponents.DotNetBar.Controls.TextBoxX();
             txtnamemoshtari = new DevComponents.DotNetBar.Controls.TextBoxX();
             txtFilterMoshtari = new DevComponents.DotNetBar.Controls.TextBoxX();
             groupPanel1.SuspendLayout();
@@ -2040,7 +2040,7 @@ namespace darokhanevamatab
             ribbonPanel3.Controls.Add(label10);
             ribbonPanel3.Controls.Add(label9);
             ribbonPanel3.Controls.Add(label7);
-            ribbonPanel3.Controls.Add(Txttozihat);
+            ribbonPanel3.Controls.Add(lbltozihat);
             ribbonPanel3.Controls.Add(label13);
             ribbonPanel3.Controls.Add(label16);
             ribbonPanel3.Controls.Add(label19);
@@ -2187,15 +2187,15 @@ namespace darokhanevamatab
             label7.TabIndex = 49;
             label7.Text = "کد ملی ";
             // 
-            // Txttozihat
+            // lbltozihat
             // 
-            Txttozihat.AutoSize = true;
-            Txttozihat.BackColor = System.Drawing.Color.Transparent;
-            Txttozihat.Location = new System.Drawing.Point(566, 345);
-            Txttozihat.Name = "Txttozihat";
-            Txttozihat.Size = new System.Drawing.Size(49, 13);
-            Txttozihat.TabIndex = 47;
-            Txttozihat.Text = "توضیحات";
+            lbltozihat.AutoSize = true;
+            lbltozihat.BackColor = System.Drawing.Color.Transparent;
+            lbltozihat.Location = new System.Drawing.Point(566, 345);
+            lbltozihat.Name = "lbltozihat";
+            lbltozihat.Size = new System.Drawing.Size(49, 13);
+            lbltozihat.TabIndex = 47;
+            lbltozihat.Text = "توضیحات";
             // 
             // label13
             // 
@@ -2386,7 +2386,7 @@ namespace darokhanevamatab
             groupPanel7.BackColor = System.Drawing.Color.Transparent;
             groupPanel7.CanvasColor = System.Drawing.SystemColors.Control;
             groupPanel7.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            groupPanel7.Controls.Add(textBoxX2);
+            groupPanel7.Controls.Add(txtFilterIdKala);
             groupPanel7.Controls.Add(txtFilterKala);
             groupPanel7.Controls.Add(dgvKala);
             groupPanel7.DisabledBackColor = System.Drawing.Color.Empty;
@@ -2416,18 +2416,18 @@ namespace darokhanevamatab
             groupPanel7.TabIndex = 10;
             groupPanel7.Text = "انتخاب دارو";
             // 
-            // textBoxX2
+            // txtFilterIdKala
             // 
-            textBoxX2.Border.Class = "TextBoxBorder";
-            textBoxX2.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            textBoxX2.Location = new System.Drawing.Point(237, 2);
-            textBoxX2.Name = "textBoxX2";
-            textBoxX2.PreventEnterBeep = true;
-            textBoxX2.Size = new System.Drawing.Size(163, 22);
-            textBoxX2.TabIndex = 0;
-            textBoxX2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            textBoxX2.WatermarkText = "کد کالا را جست و جو کنید";
-            textBoxX2.TextChanged += new System.EventHandler(textBoxX2_TextChanged);
+            txtFilterIdKala.Border.Class = "TextBoxBorder";
+            txtFilterIdKala.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtFilterIdKala.Location = new System.Drawing.Point(237, 2);
+            txtFilterIdKala.Name = "txtFilterIdKala";
+            txtFilterIdKala.PreventEnterBeep = true;
+            txtFilterIdKala.Size = new System.Drawing.Size(163, 22);
+            txtFilterIdKala.TabIndex = 0;
+            txtFilterIdKala.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            txtFilterIdKala.WatermarkText = "کد کالا را جست و جو کنید";
+            txtFilterIdKala.TextChanged += new System.EventHandler(txtFilterIdKala_TextChanged);
             // 
             // txtFilterKala
             // 
@@ -2485,7 +2485,7 @@ namespace darokhanevamatab
             groupPanel6.CanvasColor = System.Drawing.SystemColors.Control;
             groupPanel6.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             groupPanel6.Controls.Add(dgvMoshtari);
-            groupPanel6.Controls.Add(textBoxX1);
+            groupPanel6.Controls.Add(txtFilterShparvande);
             groupPanel6.Controls.Add(txtnamemoshtari);
             groupPanel6.Controls.Add(txtFilterMoshtari);
             groupPanel6.DisabledBackColor = System.Drawing.Color.Empty;
@@ -2551,18 +2551,18 @@ namespace darokhanevamatab
             dgvMoshtari.TabIndex = 1;
             dgvMoshtari.MouseUp += new System.Windows.Forms.MouseEventHandler(dgvMoshtari_MouseUp);
             // 
-            // textBoxX1
+            // txtFilterShparvande
             // 
-            textBoxX1.Border.Class = "TextBoxBorder";
-            textBoxX1.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            textBoxX1.Location = new System.Drawing.Point(278, 3);
-            textBoxX1.Name = "textBoxX1";
-            textBoxX1.PreventEnterBeep = true;
-            textBoxX1.Size = new System.Drawing.Size(133, 22);
-            textBoxX1.TabIndex = 0;
-            textBoxX1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            textBoxX1.WatermarkText = "شماره پرونده را جست و جو کنید ";
-            textBoxX1.TextChanged += new System.EventHandler(textBoxX1_TextChanged);
+            txtFilterShparvande.Border.Class = "TextBoxBorder";
+            txtFilterShparvande.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtFilterShparvande.Location = new System.Drawing.Point(278, 3);
+            txtFilterShparvande.Name = "txtFilterShparvande";
+            txtFilterShparvande.PreventEnterBeep = true;
+            txtFilterShparvande.Size = new System.Drawing.Size(133, 22);
+            txtFilterShparvande.TabIndex = 0;
+            txtFilterShparvande.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            txtFilterShparvande.WatermarkText = "شماره پرونده را جست و جو کنید ";
+            txtFilterShparvande.TextChanged += new System.EventHandler(txtFilterShparvande_TextChanged);
             // 
             // txtnamemoshtari
             // 

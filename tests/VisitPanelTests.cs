@@ -32,7 +32,7 @@ namespace darokhanevamatab.Tests
         /// <summary>Picks the patient with the file number, as a person finds and clicks them.</summary>
         static void PickPatient(Form form, string fileNumber)
         {
-            Get<TextBoxX>(form, "textBoxX1").Text = fileNumber;
+            Get<TextBoxX>(form, "txtFilterShparvande").Text = fileNumber;
             Click(Get<DataGridViewX>(form, "dgvMoshtari"), 0);
         }
 
@@ -63,7 +63,7 @@ namespace darokhanevamatab.Tests
             using (Form form = Open())
             {
                 var patients = Get<DataGridViewX>(form, "dgvMoshtari");
-                Get<TextBoxX>(form, "textBoxX1").Text = "P2";
+                Get<TextBoxX>(form, "txtFilterShparvande").Text = "P2";
                 Assert.Equal(new[] { "maryam" }, Cells(patients).Select(r => r[0]));
 
                 Get<TextBoxX>(form, "txtnamemoshtari").Text = "ali";
@@ -121,7 +121,7 @@ namespace darokhanevamatab.Tests
             using (Form form = Open())
             {
                 Assert.Equal(new[] { "ابتدا مشتری را انتخاب نمایید" }, Dialogs(() => Click(Get<DataGridViewX>(form, "dgvKala"), 0)));
-                Assert.Equal(new[] { NoPatient }, Dialogs(() => Get<TextBoxX>(form, "textBoxX2").Text = "2"));
+                Assert.Equal(new[] { NoPatient }, Dialogs(() => Get<TextBoxX>(form, "txtFilterIdKala").Text = "2"));
                 Assert.Equal(new[] { NoPatient }, Dialogs(() => Get<TextBoxX>(form, "txtFilterKala").Text = "para"));
                 Assert.Equal("", Get<IntegerInput>(form, "txtIdKala").Text);
                 Assert.Equal(2, Cells(Get<DataGridViewX>(form, "dgvKala")).Count);
@@ -139,9 +139,9 @@ namespace darokhanevamatab.Tests
                 {
                     Raise(Get<DataGridViewX>(form, "dgvnoskhe"), "OnKeyDown", new KeyEventArgs(Keys.Down));
                     Raise(Get<DataGridViewX>(form, "dgv_savabeghfaktor"), "OnMouseUp", up);
-                    Get<TextBoxX>(form, "textBoxX2").Text = "9";
+                    Get<TextBoxX>(form, "txtFilterIdKala").Text = "9";
                     Raise(Get<DataGridViewX>(form, "dgvKala"), "OnMouseUp", up);
-                    Get<TextBoxX>(form, "textBoxX1").Text = "P9";
+                    Get<TextBoxX>(form, "txtFilterShparvande").Text = "P9";
                     Raise(Get<DataGridViewX>(form, "dgvMoshtari"), "OnMouseUp", up);
                 });
 
@@ -170,9 +170,9 @@ namespace darokhanevamatab.Tests
             {
                 PickPatient(form, "P100");
                 var drugs = Get<DataGridViewX>(form, "dgvKala");
-                Get<TextBoxX>(form, "textBoxX2").Text = "2";
+                Get<TextBoxX>(form, "txtFilterIdKala").Text = "2";
                 Assert.Equal(new[] { "acetaminophen" }, Cells(drugs).Select(r => r[2]));
-                Get<TextBoxX>(form, "textBoxX2").Text = "";
+                Get<TextBoxX>(form, "txtFilterIdKala").Text = "";
                 Assert.Equal(2, Cells(drugs).Count);
                 Get<TextBoxX>(form, "txtFilterKala").Text = "amox";
                 Assert.Equal(new[] { "amoxicillin" }, Cells(drugs).Select(r => r[2]));
