@@ -145,7 +145,6 @@ namespace darokhanevamatab
         void DisplayMoshtari()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             DataSet Ds = new DataSet();
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = new SqlCommand();
@@ -166,7 +165,6 @@ namespace darokhanevamatab
             txtNameKala.Text = "";
             txtvahedkala.Text = "";
             txtmojodikala.Text = "";
-            txtmojodikala.Text = "";
             tedadroz.Value = 0;
             tajvizroz.Value = 0;
 
@@ -178,7 +176,6 @@ namespace darokhanevamatab
         void DisplayKala()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             DataSet Ds = new DataSet();
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = new SqlCommand();
@@ -196,7 +193,6 @@ namespace darokhanevamatab
         void tajvizha()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             DataSet Ds = new DataSet();
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = new SqlCommand();
@@ -217,7 +213,6 @@ namespace darokhanevamatab
         void savabeghnoskhe()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             DataSet Ds = new DataSet();
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = new SqlCommand();
@@ -237,7 +232,6 @@ namespace darokhanevamatab
         void DisplayNoskhe()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             DataSet Ds = new DataSet();
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = new SqlCommand();
@@ -258,7 +252,6 @@ namespace darokhanevamatab
         void savabeghfaktor()
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand Mycommad = new SqlCommand();
             SqlDataAdapter adpt = new SqlDataAdapter("select DISTINCT CodeFactor,TarikhFactor,NameMoshtari,JameFactor from FactorFroosh where   (IdMoshtari=@id)and (vaztahvil  is Not null)", con);
             adpt.SelectCommand.Parameters.AddWithValue("@id", txtIdbimart.Text);
 
@@ -371,12 +364,12 @@ namespace darokhanevamatab
             mycommand.CommandText = "select * from Tanzimat";
             con.Open();
 
-            SqlDataReader dened = mycommand.ExecuteReader();
+            SqlDataReader tanzimat = mycommand.ExecuteReader();
 
-            if (dened.Read())
+            if (tanzimat.Read())
             {
-                Address = dened["Address"].ToString();
-                Tel = dened["Tel"].ToString();
+                Address = tanzimat["Address"].ToString();
+                Tel = tanzimat["Tel"].ToString();
             }
             con.Close();
 
@@ -398,7 +391,6 @@ namespace darokhanevamatab
             if (dgvMoshtari.CurrentRow == null)
                 return;
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand mycommand = new SqlCommand();
             txtNamebimart.Text
 = dgvMoshtari[0, dgvMoshtari.CurrentRow.Index].Value.ToString();
             Txtfamilit.Text
@@ -444,19 +436,19 @@ namespace darokhanevamatab
             mycommand2.Parameters.AddWithValue("@id", idbimarb.Text);
             // Convert.ToString turns a null or DBNull result into "", so a missing flag is treated
             // as active.
-            string count1 = Convert.ToString(mycommand2.ExecuteScalar());
+            string baiar_faal = Convert.ToString(mycommand2.ExecuteScalar());
 
             SqlCommand mycommand3 = new SqlCommand("SELECT tarikh_tarkhis from Moshtari where (idMoshtari= @id)", con);
             mycommand3.Parameters.AddWithValue("@id", idbimarb.Text);
-            string count2 = Convert.ToString(mycommand3.ExecuteScalar());
+            string tarikh_tarkhis = Convert.ToString(mycommand3.ExecuteScalar());
             con.Close();
             // The search grids also list patients whose baiar_faal is '0', so this check is what
             // stops a discharged patient from being used. Clearing txtIdbimart makes the drug grid
             // and drug searches refuse to proceed, and cleankala drops a drug chosen for the
             // previous patient, so add refuses too.
-            if (count1 == "0")
+            if (baiar_faal == "0")
             {
-                BehComponents.MessageBoxFarsi.Show(" بیمار در تاریخ '" + count2 + "' ترخیص شده  است  ", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
+                BehComponents.MessageBoxFarsi.Show(" بیمار در تاریخ '" + tarikh_tarkhis + "' ترخیص شده  است  ", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
 
                 txtIdbimart.Text = "";
                 txtnamebimarb.Text= "";
@@ -554,10 +546,8 @@ namespace darokhanevamatab
                 mycommad.Parameters.AddWithValue("@i", txtTedad.Value);
                 // Both dates are stored as the selectors' display text, in the Persian format set
                 // in the designer, not as DateTime values.
-                var TS11 = dateTimeSelector1.Text;
-                mycommad.Parameters.AddWithValue("@g", TS11);
-                var TS22 = dateTimeSelector2.Text;
-                mycommad.Parameters.AddWithValue("@k", TS22);
+                mycommad.Parameters.AddWithValue("@g", dateTimeSelector1.Text);
+                mycommad.Parameters.AddWithValue("@k", dateTimeSelector2.Text);
                 mycommad.Parameters.AddWithValue("@l", txtTozih.Text);
                 mycommad.ExecuteNonQuery();
                 con.Close();
@@ -586,7 +576,7 @@ namespace darokhanevamatab
         private void tedadroz_ValueChanged(object sender, EventArgs e)
         {
             txtTedad.Value = tajvizroz.Value * tedadroz.Value;
-            dateTimeSelector1.Value = (DateTime.Now.Date).AddDays((double)tedadroz.Value);
+            dateTimeSelector1.Value = DateTime.Now.Date.AddDays(tedadroz.Value);
         }
 
         private void dgvKala_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -657,7 +647,7 @@ namespace darokhanevamatab
         private void tajvizroz_ValueChanged(object sender, EventArgs e)
         {
             txtTedad.Value = tajvizroz.Value * tedadroz.Value;
-            dateTimeSelector1.Value = (DateTime.Now.Date).AddDays((double)tedadroz.Value);
+            dateTimeSelector1.Value = DateTime.Now.Date.AddDays(tedadroz.Value);
         }
 
         private void Txtkodmellib_TextChanged(object sender, EventArgs e)
@@ -674,7 +664,6 @@ namespace darokhanevamatab
         private void txtFilterShparvande_TextChanged(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand mycommand = new SqlCommand();
             DataSet ds = new DataSet();
             SqlDataAdapter adpt = new SqlDataAdapter();
             adpt.SelectCommand = new SqlCommand();
@@ -708,7 +697,6 @@ namespace darokhanevamatab
         private void txtFilterMoshtari_TextChanged(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand mycommand = new SqlCommand();
             DataSet ds = new DataSet();
             SqlDataAdapter adpt = new SqlDataAdapter();
             adpt.SelectCommand = new SqlCommand();
@@ -767,7 +755,6 @@ namespace darokhanevamatab
                 else
                 {
                     SqlConnection con = new SqlConnection(cs);
-                    SqlCommand mycommand = new SqlCommand();
                     DataSet ds = new DataSet();
                     SqlDataAdapter adpt = new SqlDataAdapter();
                     adpt.SelectCommand = new SqlCommand();
@@ -809,7 +796,6 @@ namespace darokhanevamatab
             else
             {
                 SqlConnection con = new SqlConnection(cs);
-                SqlCommand mycommand = new SqlCommand();
                 DataSet ds = new DataSet();
                 SqlDataAdapter adpt = new SqlDataAdapter();
                 adpt.SelectCommand = new SqlCommand();
@@ -871,7 +857,6 @@ namespace darokhanevamatab
         private void txtnamemoshtari_TextChanged_1(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(cs);
-            SqlCommand mycommand = new SqlCommand();
             DataSet ds = new DataSet();
             SqlDataAdapter adpt = new SqlDataAdapter();
             adpt.SelectCommand = new SqlCommand();
