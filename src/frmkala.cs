@@ -75,13 +75,13 @@ namespace darokhanevamatab
 
                 // As frmlistkala's delete does: the values from before the edit, joined with "  *  ".
                 string namekala = "نام کالا قبل از ویرایش " + mojodi.txtnamekala;
-                string gheymtkharid = "قیمت خرید قبل از ویرایش " + mojodi.txtgheymatkharid;
+                string gheymatkharid = "قیمت خرید قبل از ویرایش " + mojodi.txtgheymatkharid;
                 string gheymatfrosh = "قیمت فروش قبل از ویرایش " + mojodi.txtgheymatfrosh;
-                string gheymataazad = "قیمت آزاد قبل از ویرایش " + mojodi.txtgheymatazad;
+                string gheymatazad = "قیمت آزاد قبل از ویرایش " + mojodi.txtgheymatazad;
                 string namegrooh = "نام گروه قبل از ویرایش " + mojodi.cmbgrooh;
                 string vahed = "واحد قبل از ویرایش " + mojodi.cmbvahed1;
                 string tedad = "موجودی قبل از ویرایش " + mojodi.txttedad1;
-                string tozihat = namekala + "  *  " + gheymtkharid + "  *  " + gheymatfrosh + "  *  " + gheymataazad + "  *  " + namegrooh + "  *  " + vahed + "  *  " + tedad;
+                string tozihat = namekala + "  *  " + gheymatkharid + "  *  " + gheymatfrosh + "  *  " + gheymatazad + "  *  " + namegrooh + "  *  " + vahed + "  *  " + tedad;
 
                 cm.Parameters.Clear();
                 cm.CommandText = "insert into log_anbar (idkala,namekalafeli,tozihat,namekala,geymatkharid,Geymatfroosh,gheymatazad,namegrooh,vahed,tedad,tarikhsabt,uservirayeshkala,noeamalyat) values (@idkala,@namekalafeli,@aa,@a,@b,@c,@ee,@f,@g,@h,@hh,@usersabt,@noeamalyat)";
@@ -89,9 +89,9 @@ namespace darokhanevamatab
                 cm.Parameters.AddWithValue("@namekalafeli", txtnamekala.Text);
                 cm.Parameters.AddWithValue("@aa", tozihat);
                 cm.Parameters.AddWithValue("@a", namekala);
-                cm.Parameters.AddWithValue("@b", gheymtkharid);
+                cm.Parameters.AddWithValue("@b", gheymatkharid);
                 cm.Parameters.AddWithValue("@c", gheymatfrosh);
-                cm.Parameters.AddWithValue("@ee", gheymataazad);
+                cm.Parameters.AddWithValue("@ee", gheymatazad);
                 cm.Parameters.AddWithValue("@f", namegrooh);
                 cm.Parameters.AddWithValue("@g", vahed);
                 cm.Parameters.AddWithValue("@h", tedad);

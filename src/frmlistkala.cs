@@ -30,7 +30,6 @@ namespace darokhanevamatab
         private void display()
         {
             SqlConnection cn = new SqlConnection(cs);
-             SqlCommand cm = new SqlCommand();
 
             DataSet ds = new DataSet();
             SqlDataAdapter da = new SqlDataAdapter();
@@ -284,39 +283,35 @@ namespace darokhanevamatab
                 else
                 {
                     SqlConnection cn = new SqlConnection(cs);
-                    SqlCommand cm = new SqlCommand();
 
-                    DataSet ds = new DataSet();
-                    SqlDataAdapter da = new SqlDataAdapter();
                     cn.Open();
                     // The sale check and the delete below run on separate connections and outside
                     // any transaction.
                     SqlCommand cmd = new SqlCommand("SELECT count(idkala) from FactorFroosh where ( IdKala = @idkala)", cn);
                     cmd.Parameters.AddWithValue("@idkala", dgvkala[0, dgvkala.CurrentRow.Index].Value.ToString());
-                    string count = Convert.ToString(cmd.ExecuteScalar());
+                    Int64 count = Convert.ToInt64(cmd.ExecuteScalar());
                     cn.Close();
-                    Int64 count1 = Convert.ToInt64(count);
                     // Any sales invoice row that uses this item blocks the delete. The method
                     // returns before anything is written, so the audit log and the stock table
                     // stay untouched.
-                    if (count1 > 0)
+                    if (count > 0)
                     {
                         BehComponents.MessageBoxFarsi.Show("این کالا در قسمت تجویز پزشک به تعدادی بیمار تجویز شده است و امکان حذف آن نمی باشد ! در صورت نیاز به حذف باید ابتدا تجویز ها حذف گردد !!!!", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
                         return;
                     }
 
-                    string gheymtkharid = "";
+                    string gheymatkharid = "";
                     string gheymatfrosh = "";
-                    string gheymataazad = "";
+                    string gheymatazad = "";
                     string namegrooh = "";
                     string vahed = "";
                     string tedad = "";
                     string namekala = "";
 
                     namekala = "نام کالای حذف شده  " + dgvkala[2, dgvkala.CurrentRow.Index].Value.ToString();
-                    gheymtkharid = "قیمت کالای حذف شد " + dgvkala[3, dgvkala.CurrentRow.Index].Value.ToString();
+                    gheymatkharid = "قیمت کالای حذف شد " + dgvkala[3, dgvkala.CurrentRow.Index].Value.ToString();
                     gheymatfrosh = "قیمت فروش کالای حذف شد " + dgvkala[4, dgvkala.CurrentRow.Index].Value.ToString();
-                    gheymataazad = "قیمت آزاد کالای حذف شد " + dgvkala[7, dgvkala.CurrentRow.Index].Value.ToString();
+                    gheymatazad = "قیمت آزاد کالای حذف شد " + dgvkala[7, dgvkala.CurrentRow.Index].Value.ToString();
 
 
                     namegrooh = "نام گروه کالای حذف شد " + dgvkala[1, dgvkala.CurrentRow.Index].Value.ToString();
@@ -328,7 +323,7 @@ namespace darokhanevamatab
                     // The fields are joined with "  *  ". For example, name A and buy price 100
                     // give the name label plus A, "  *  ", then the price label plus 100, and so
                     // on through the other fields.
-                    string tozihat = namekala + "  *  " + gheymtkharid + "  *  " + gheymatfrosh + "  *  " + gheymataazad + "  *  " + namegrooh + "  *  " + vahed + "  *  " + tedad;
+                    string tozihat = namekala + "  *  " + gheymatkharid + "  *  " + gheymatfrosh + "  *  " + gheymatazad + "  *  " + namegrooh + "  *  " + vahed + "  *  " + tedad;
 
 
                     SqlConnection cn1 = new SqlConnection(cs);
@@ -345,9 +340,9 @@ namespace darokhanevamatab
                     cm1.Parameters.AddWithValue("@namekalafeli", dgvkala[2, dgvkala.CurrentRow.Index].Value.ToString());
                     cm1.Parameters.AddWithValue("@aa", tozihat);
                     cm1.Parameters.AddWithValue("@a", namekala);
-                    cm1.Parameters.AddWithValue("@b", gheymtkharid);
+                    cm1.Parameters.AddWithValue("@b", gheymatkharid);
                     cm1.Parameters.AddWithValue("@c", gheymatfrosh);
-                    cm1.Parameters.AddWithValue("@ee", gheymataazad);
+                    cm1.Parameters.AddWithValue("@ee", gheymatazad);
                     cm1.Parameters.AddWithValue("@f", namegrooh);
                     cm1.Parameters.AddWithValue("@g", vahed);
                     cm1.Parameters.AddWithValue("@h", tedad);
@@ -442,7 +437,6 @@ namespace darokhanevamatab
         private void txtnamekala_TextChanged(object sender, EventArgs e)
         {
             SqlConnection cn = new SqlConnection(cs);
-            SqlCommand cm = new SqlCommand();
 
             DataSet ds = new DataSet();
             SqlDataAdapter da = new SqlDataAdapter();
@@ -462,7 +456,6 @@ namespace darokhanevamatab
         private void txtnamegrooh_TextChanged(object sender, EventArgs e)
         {
             SqlConnection cn = new SqlConnection(cs);
-            SqlCommand cm = new SqlCommand();
 
             DataSet ds = new DataSet();
             SqlDataAdapter da = new SqlDataAdapter();
