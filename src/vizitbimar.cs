@@ -527,29 +527,29 @@ namespace darokhanevamatab
             else
             {
                 SqlConnection con = new SqlConnection(cs);
-                SqlCommand mycommad = new SqlCommand();
-                mycommad.Connection = con;
+                SqlCommand mycommand = new SqlCommand();
+                mycommand.Connection = con;
                 con.Open();
-                mycommad.Parameters.Clear();
+                mycommand.Parameters.Clear();
                 // @i is bound twice, so a new row starts with its remaining amount
                 // (mandetedadkoltajviz) equal to its total (tedadkoltajviz). That is why it shows
                 // in DisplayNoskhe straight away.
-                mycommad.CommandText = "insert into tbltajvizdoktor (IdMoshtari,NameMoshtari,familimoshtari,IdKala,NameKala,vaheddaro,tedadroz,Tedadtajviz,tedadkoltajviz,tarikhmorajebaedi,tarikhnoskhe,Tozih,mandetedadkoltajviz) values (@a,@b,@c,@d,@e,@f,@j,@h,@i,@g,@k,@l,@i)";
-                mycommad.Parameters.AddWithValue("@a", txtIdbimart.Text);
-                mycommad.Parameters.AddWithValue("@b", txtNamebimart.Text);
-                mycommad.Parameters.AddWithValue("@c", Txtfamilit.Text);
-                mycommad.Parameters.AddWithValue("@d", txtIdKala.Text);
-                mycommad.Parameters.AddWithValue("@e", txtNameKala.Text);
-                mycommad.Parameters.AddWithValue("@f", txtvahedkala.Text);
-                mycommad.Parameters.AddWithValue("@j", tedadroz.Value);
-                mycommad.Parameters.AddWithValue("@h", tajvizroz.Value);
-                mycommad.Parameters.AddWithValue("@i", txtTedad.Value);
+                mycommand.CommandText = "insert into tbltajvizdoktor (IdMoshtari,NameMoshtari,familimoshtari,IdKala,NameKala,vaheddaro,tedadroz,Tedadtajviz,tedadkoltajviz,tarikhmorajebaedi,tarikhnoskhe,Tozih,mandetedadkoltajviz) values (@a,@b,@c,@d,@e,@f,@j,@h,@i,@g,@k,@l,@i)";
+                mycommand.Parameters.AddWithValue("@a", txtIdbimart.Text);
+                mycommand.Parameters.AddWithValue("@b", txtNamebimart.Text);
+                mycommand.Parameters.AddWithValue("@c", Txtfamilit.Text);
+                mycommand.Parameters.AddWithValue("@d", txtIdKala.Text);
+                mycommand.Parameters.AddWithValue("@e", txtNameKala.Text);
+                mycommand.Parameters.AddWithValue("@f", txtvahedkala.Text);
+                mycommand.Parameters.AddWithValue("@j", tedadroz.Value);
+                mycommand.Parameters.AddWithValue("@h", tajvizroz.Value);
+                mycommand.Parameters.AddWithValue("@i", txtTedad.Value);
                 // Both dates are stored as the selectors' display text, in the Persian format set
                 // in the designer, not as DateTime values.
-                mycommad.Parameters.AddWithValue("@g", dateTimeSelector1.Text);
-                mycommad.Parameters.AddWithValue("@k", dateTimeSelector2.Text);
-                mycommad.Parameters.AddWithValue("@l", txtTozih.Text);
-                mycommad.ExecuteNonQuery();
+                mycommand.Parameters.AddWithValue("@g", dateTimeSelector1.Text);
+                mycommand.Parameters.AddWithValue("@k", dateTimeSelector2.Text);
+                mycommand.Parameters.AddWithValue("@l", txtTozih.Text);
+                mycommand.ExecuteNonQuery();
                 con.Close();
 
                 // Resetting fires the ValueChanged handlers, which set the total to 0 and the
@@ -597,13 +597,13 @@ namespace darokhanevamatab
             else
             {
                 SqlConnection con = new SqlConnection(cs);
-                SqlCommand mycommad = new SqlCommand();
-                mycommad.Parameters.Clear();
-                mycommad.Connection = con;
-                mycommad.CommandText = "delete from tbltajvizdoktor where idnoskhe=@N";
-                mycommad.Parameters.AddWithValue("@N", lbliddaro.Text);
+                SqlCommand mycommand = new SqlCommand();
+                mycommand.Parameters.Clear();
+                mycommand.Connection = con;
+                mycommand.CommandText = "delete from tbltajvizdoktor where idnoskhe=@N";
+                mycommand.Parameters.AddWithValue("@N", lbliddaro.Text);
                 con.Open();
-                mycommad.ExecuteNonQuery();
+                mycommand.ExecuteNonQuery();
                 con.Close();
                 BehComponents.MessageBoxFarsi.Show("اطلاعات با موفقیت حذف شد", "پیغام", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error, BehComponents.MessageBoxFarsiDefaultButton.Button1);
 
